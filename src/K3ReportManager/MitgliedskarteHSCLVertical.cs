@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.Data.Browsing;
 using DevExpress.Data.Filtering;
 
 namespace K3ReportManager

@@ -1,7 +1,4 @@
 using DevExpress.XtraReports.UI;
-using K3;
-using K3DBAL;
-using TranslationsInterOP;
 
 namespace K3ReportManager
 {

@@ -1,8 +1,4 @@
-using K3;
-using Bravovo.K3;
-using Result;
 using System.Resources;
-using TranslationsInterOP;
 
 namespace KursOrganizer
 {

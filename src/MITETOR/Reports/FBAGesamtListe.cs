@@ -1,6 +1,5 @@
 using System;
 
-using K3.DBAccessK3;
 
 namespace MITETOR.Reports
 {

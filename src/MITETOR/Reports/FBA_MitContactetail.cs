@@ -1,12 +1,9 @@
 using System;
 using DevExpress.Data.Filtering;
-using DevExpress.DataAccess;
-using DevExpress.PivotGrid;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraScheduler;
-using K3DBAL;
 
 namespace MITETOR.Reports
 {

@@ -8,20 +8,9 @@ namespace MITETOR.Reports
     using System.Windows.Forms;
     using DevExpress.Data.Filtering;
     using DevExpress.Drawing;
-    using DevExpress.Internal;
     using DevExpress.Utils;
-    using DevExpress.Utils.Svg;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraPrinting.BarCode;
-    using DevExpress.XtraPrinting.Native;
-    using DevExpress.XtraPrinting.Shape;
-    using DevExpress.XtraPrinting.Shape.Native;
     using DevExpress.XtraReports;
-    using DevExpress.XtraReports.Expressions;
-    using DevExpress.XtraReports.Extensions;
-    using DevExpress.XtraReports.Native;
-    using DevExpress.XtraReports.Native.Data;
-    using DevExpress.XtraReports.Serialization;
     using DevExpress.XtraReports.UI;
     using K3Daten.Data;
 

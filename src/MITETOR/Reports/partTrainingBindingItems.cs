@@ -1,8 +1,5 @@
 using System;
 using DevExpress.XtraReports.UI;
-using K3DBALHelper;
-using TranslationsInterOP;
-using TranslationsInterOP.Extensions;
 
 namespace MITETOR.Reports
 {
