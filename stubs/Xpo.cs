@@ -204,10 +204,13 @@ namespace DevExpress.Xpo
         {
             PropertyInfo key = KeyAttribute.Of(type);
             if (key != null)
-                return key.PropertyType;
+                return ColumnType(key.PropertyType);
             if (type.IsEnum)
                 return Enum.GetUnderlyingType(type);
-            if (type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(Guid))
+            // As text, so that LIKE can compare it.
+            if (type == typeof(Guid))
+                return typeof(string);
+            if (type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime))
                 return type;
             return null;
         }
@@ -217,7 +220,9 @@ namespace DevExpress.Xpo
             if (value == null)
                 return DBNull.Value;
             PropertyInfo key = KeyAttribute.Of(value.GetType());
-            return key != null ? key.GetValue(value) : value;
+            if (key != null)
+                return ColumnValue(key.GetValue(value));
+            return value is Guid ? value.ToString() : value;
         }
 
         public IEnumerator GetEnumerator() => loaded.GetEnumerator();
