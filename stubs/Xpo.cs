@@ -197,7 +197,8 @@ namespace DevExpress.Xpo
             columns.ForEach(p => table.Columns.Add(p.Name, ColumnType(p.PropertyType)));
             foreach (object item in objects)
                 table.Rows.Add(columns.Select(p => ColumnValue(p.GetValue(item))).ToArray());
-            loaded = table.Select(Criteria.ToString()).Select(row => objects[table.Rows.IndexOf(row)]).ToList();
+            var fitting = new HashSet<DataRow>(table.Select(Criteria.ToString()));
+            loaded = objects.Where((item, index) => fitting.Contains(table.Rows[index])).ToList();
         }
 
         static Type ColumnType(Type type)

@@ -63,8 +63,9 @@ namespace K3Daten
         }
 
         /// <summary>
-        /// Room and location of the course's first session, one row per team leader or assistant;
-        /// a course without one gives one row with empty names, an unknown course none.
+        /// Room and location of the course's first session that has a room, one row per team
+        /// leader or assistant; a course without one gives one row with empty names, a course
+        /// with no room (or an unknown one) none.
         /// </summary>
         public static DataTable dtMapqryKursBasisdatenMitTeamleiter(string kurs)
         {
@@ -74,7 +75,7 @@ namespace K3Daten
         public static DataTable dtMapqryKursBasisdatenMitTeamleiter(Session session, string kurs)
         {
             DataTable dt = Tabelle("Raum", typeof(string), "Standortname", typeof(string), "Teamleiter", typeof(bool), "Assistent", typeof(bool), "Nachname", typeof(string), "Vorname", typeof(string));
-            List<tblKursTimeline> termine = Termine(session, kurs).ToList();
+            List<tblKursTimeline> termine = Termine(session, kurs).Where(t => t.KursRaumID != null).ToList();
             if (termine.Count == 0)
                 return dt;
             tblStandortDetails raum = termine[0].KursRaumID;
