@@ -33,12 +33,10 @@ namespace DevExpress.XtraReports.UI
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString = null)
         {
             PropertyName = propertyName;
-            DataSource = dataSource;
             DataMember = dataMember;
             FormatString = formatString;
         }
         public string PropertyName { get; }
-        public object DataSource { get; }
         public string DataMember { get; }
         public string FormatString { get; }
 
@@ -65,12 +63,12 @@ namespace DevExpress.XtraReports.UI
 
     public class StylePriority
     {
-        public bool UseFont { get; set; } = true;
-        public bool UseTextAlignment { get; set; } = true;
-        public bool UseBorders { get; set; } = true;
-        public bool UseBorderWidth { get; set; } = true;
-        public bool UsePadding { get; set; } = true;
-        public bool UseForeColor { get; set; } = true;
+        public bool UseFont { get; set; }
+        public bool UseTextAlignment { get; set; }
+        public bool UseBorders { get; set; }
+        public bool UseBorderWidth { get; set; }
+        public bool UsePadding { get; set; }
+        public bool UseForeColor { get; set; }
     }
 
     public class XRSummary
@@ -237,6 +235,9 @@ namespace DevExpress.XtraReports.UI
 
         /// <summary>Position in print order.</summary>
         internal abstract int PrintOrder { get; }
+
+        /// <summary>Order among bands of one kind: outer group headers first, inner footers first.</summary>
+        internal virtual int PrintLevel => 0;
     }
 
     public class TopMarginBand : Band { internal override int PrintOrder => 0; }
@@ -254,6 +255,7 @@ namespace DevExpress.XtraReports.UI
         public int Level { get; set; }
         public bool RepeatEveryPage { get; set; }
         internal override int PrintOrder => 3;
+        internal override int PrintLevel => -Level;
     }
 
     public class DetailBand : Band
@@ -266,15 +268,12 @@ namespace DevExpress.XtraReports.UI
     {
         public int Level { get; set; }
         internal override int PrintOrder => 5;
+        internal override int PrintLevel => Level;
     }
 
     public class ReportFooterBand : Band { internal override int PrintOrder => 6; }
 
-    public class PageFooterBand : Band
-    {
-        public PrintOnPages PrintOn { get; set; }
-        internal override int PrintOrder => 7;
-    }
+    public class PageFooterBand : Band { internal override int PrintOrder => 7; }
 
     public class BottomMarginBand : Band { internal override int PrintOrder => 8; }
 
@@ -343,7 +342,7 @@ namespace DevExpress.XtraReports.UI
         /// </summary>
         public virtual void ShowPreview()
         {
-            foreach (Band band in Bands.Where(b => b.Visible).OrderBy(b => b.PrintOrder))
+            foreach (Band band in Bands.Where(b => b.Visible).OrderBy(b => b.PrintOrder).ThenBy(b => b.PrintLevel))
             {
                 if (band is DetailBand)
                     foreach (object row in Rows())

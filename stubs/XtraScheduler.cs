@@ -59,19 +59,9 @@ namespace DevExpress.XtraScheduler
         public string Type { get; set; }
     }
 
-    public class AppointmentStatus
+    public class AppointmentStatusCollection
     {
-        public AppointmentStatusType Type { get; set; }
-        public string DisplayName { get; set; }
-        public Color Color { get; set; }
-    }
-
-    public class AppointmentStatusCollection : List<AppointmentStatus>
-    {
-        public void Add(AppointmentStatusType type, string displayName, string menuCaption, Color color)
-        {
-            Add(new AppointmentStatus { Type = type, DisplayName = displayName, Color = color });
-        }
+        public void Add(AppointmentStatusType type, string displayName, string menuCaption, Color color) { }
     }
 
     public class AppointmentStorage
