@@ -117,6 +117,8 @@ namespace Reports.Tests
             konto.loadForm(zahlungen[0]);
 
             Assert.Equal(new[] { "R-1", "R-2", "R-3" }, ((IEnumerable<cashTermineWrapper>)konto.DataSource).Select(z => z.DokNummer));
+            foreach (string gesamtsumme in new[] { "xrLabel35", "xrLabel36" })
+                Assert.Equal(SummaryRunning.Report, ((XRLabel)konto.FindControl(gesamtsumme, true)).Summary.Running);
         }
 
         [Fact]

@@ -724,7 +724,7 @@ namespace MITETOR.Reports
             xrLabel35.StyleName = "FieldCaption";
             xrLabel35.StylePriority.UseTextAlignment = false;
             xrSummary8.FormatString = "{0:C2}";
-            xrSummary8.Running = SummaryRunning.Page;
+            xrSummary8.Running = SummaryRunning.Report;
             xrLabel35.Summary = xrSummary8;
             xrLabel35.TextAlignment = TextAlignment.TopRight;
             // 
@@ -739,7 +739,7 @@ namespace MITETOR.Reports
             xrLabel36.StyleName = "FieldCaption";
             xrLabel36.StylePriority.UseTextAlignment = false;
             xrSummary9.FormatString = "{0:C2}";
-            xrSummary9.Running = SummaryRunning.Page;
+            xrSummary9.Running = SummaryRunning.Report;
             xrLabel36.Summary = xrSummary9;
             xrLabel36.TextAlignment = TextAlignment.TopRight;
             // 
