@@ -74,6 +74,13 @@ namespace Reports.Tests
             eintag.loadForm(d.Eintag.AutoIDKursDates);
             Assert.Equal("08.01.2030", Text(eintag, "xrDatum"));
             Assert.False(Sichtbar(eintag, "xrBegLabel") || Sichtbar(eintag, "xrLabelOrga"));
+
+            tblKursTimeline nurWarteliste = d.Termin(d.Kurs, 9, buchungsStatus.geplant, d.Saal);
+            d.Buchung(nurWarteliste, d.Warteliste).WarteListe = true;
+            var ohneZusage = new repTeilnehmerListeOegizinNotariatsverein();
+            ohneZusage.loadForm(nurWarteliste.AutoIDKursDates);
+            Assert.Empty((IEnumerable<tblNMKurseTeilnehmer>)ohneZusage.DataSource);
+            Assert.Equal("07.01.2030 - 16.01.2030", Text(ohneZusage, "xrDatum"));
         }
 
         [Fact]

@@ -33,9 +33,8 @@ namespace MITETOR.Reports
             // shown in the header are not listed again as attendees.
             var teamleiterQuery = query.Where(c2 => c2.Teamleiter == true).Select(c2 => c2.RefIDtblTeilnehmer.TNID);
 
-            var firstquery = query.FirstOrDefault();
-
-            tblKursTimeline kt = firstquery.RefIDtblKursTimeline;
+            // The course date is read by its id, so a date without a matching booking still loads.
+            tblKursTimeline kt = new XPQuery<tblKursTimeline>(DevExpress.Xpo.XpoDefault.Session).First(t => t.AutoIDKursDates == id);
             List<tblTeilnehmer> lstteilnehmer = (from c in kt.TeilnehmerDesKurses where c.Teamleiter select c.RefIDtblTeilnehmer).ToList();
             this.xrLabelReferenten.Text = HelperClassStreamHelper.GetReferentenBenamsung(lstteilnehmer);
 
@@ -45,15 +44,15 @@ namespace MITETOR.Reports
 
             // The dates come from the whole course (GuidKursID), not from this timeline entry; a
             // one-day course prints a single date, otherwise "start - end".
-            string startdatum = firstquery.RefIDtblKursTimeline.GuidKursID.getRealFirstDateWithoutTime.ToString("dd.MM.yyyy");
-            string enddatum = firstquery.RefIDtblKursTimeline.GuidKursID.getRealLastDate.ToString("dd.MM.yyyy");
+            string startdatum = kt.GuidKursID.getRealFirstDateWithoutTime.ToString("dd.MM.yyyy");
+            string enddatum = kt.GuidKursID.getRealLastDate.ToString("dd.MM.yyyy");
 
             if (startdatum == enddatum)
                 this.xrDatum.Text = startdatum;
             else
                 this.xrDatum.Text = startdatum + " - " + enddatum;
 
-            this.xrUhrzeit.Text = $"{firstquery.RefIDtblKursTimeline.StartTime:HH:mm} - {firstquery.RefIDtblKursTimeline.EndTime:HH:mm} Uhr";
+            this.xrUhrzeit.Text = $"{kt.StartTime:HH:mm} - {kt.EndTime:HH:mm} Uhr";
 
             //Felder für Begrüßung und Organisation nur anzeigen, wenn Eintrag vorhanden; sonst nicht
 
