@@ -55,9 +55,12 @@ namespace KursOrganizer
             kontaktDetails = ohneKontaktDetails;
             // The contact column's width is given to the birthday cell so the row keeps its total
             // width. The contact cell and its "Kontakt" header are then hidden.
-            xrGeburtstag.WidthF = xrGeburtstag.WidthF + xrKontakt.WidthF;
-            xrKontakt.Visible = false;
-            xrLabel5.Visible = false;
+            if (ohneKontaktDetails)
+            {
+                xrGeburtstag.WidthF = xrGeburtstag.WidthF + xrKontakt.WidthF;
+                xrKontakt.Visible = false;
+                xrLabel5.Visible = false;
+            }
 
             loadReport(_dbconnect, GuidID, startDate, Kundenname, sortierung, nutzeStartDatum, assistentenAnzeigen);
         }

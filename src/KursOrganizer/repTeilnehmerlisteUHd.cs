@@ -39,17 +39,20 @@ namespace KursOrganizer
         }
 
         /// <summary>
-        /// Widens the birthday cell by the contact cell's width and hides the contact cell and its
-        /// "Kontakt" header, so the row width stays the same. kontaktDetails receives
-        /// ohneKontaktDetails unchanged.
+        /// With ohneKontaktDetails, widens the birthday cell by the contact cell's width and hides
+        /// the contact cell and its "Kontakt" header, so the row width stays the same. kontaktDetails
+        /// receives ohneKontaktDetails unchanged.
         /// </summary>
         public void loadReport(CDBAL _dbconnect, Guid GuidID, DateTime startDate, Boolean ListePlus, String Kundenname, CPropertiesRM.Teilnehmerlistensortierung sortierung, CPropertiesRM.TeilnehmerlistenstartdatumNutzen nutzeStartDatum, Boolean ohneKontaktDetails, CPropertiesRM.teilnehmerListenMitAssistenten assistentenAnzeigen)
         {
             mitElternEintrag = true;
             kontaktDetails = ohneKontaktDetails;
-            xrGeburtstag.WidthF = xrGeburtstag.WidthF + xrKontakt.WidthF;
-            xrKontakt.Visible = false;
-            xrLabel5.Visible = false;
+            if (ohneKontaktDetails)
+            {
+                xrGeburtstag.WidthF = xrGeburtstag.WidthF + xrKontakt.WidthF;
+                xrKontakt.Visible = false;
+                xrLabel5.Visible = false;
+            }
             loadReport(_dbconnect, GuidID, startDate, Kundenname, sortierung, nutzeStartDatum, assistentenAnzeigen);
         }
         
