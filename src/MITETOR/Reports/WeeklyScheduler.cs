@@ -58,7 +58,7 @@ namespace MITETOR.Reports
 
             // Text comes from the "reportstring" custom field, mapped to stackedReportString; a
             // null field value throws here.
-            e.Text = string.Format("{0}", ((object)e.Appointment.CustomFields["reportstring"]).ToString());
+            e.Text = string.Format("{0}", e.Appointment.CustomFields["reportstring"].ToString());
         }
     }
 }

@@ -45,7 +45,7 @@ namespace MITETOR.Reports
             // The query runs once here through ToList, so later data changes do not reach the
             // report until loadForm is called again.
             schedulerStorage1.Appointments.DataSource = select.ToList();
-            ((DevExpress.XtraScheduler.Reporting.SchedulerPrintAdapter)(this.schedulerStoragePrintAdapter1)).TimeInterval = printInterval;
+            this.schedulerStoragePrintAdapter1.TimeInterval = printInterval;
         }
         public void loadForm(DateTime start, DateTime end, List<int> resourceIDs)
         {
@@ -58,7 +58,7 @@ namespace MITETOR.Reports
             var select = x.Where(c => c.StartTime >= start && c.StartTime <= end && resourceIDs.Contains(c.KursRaumID.IDtblStandortDetails)).Where(c=> status.Contains(c.Status)).OrderBy(c => c.Kursnummer);
 
             schedulerStorage1.Appointments.DataSource = select.ToList();
-            ((DevExpress.XtraScheduler.Reporting.SchedulerPrintAdapter)(this.schedulerStoragePrintAdapter1)).TimeInterval = printInterval;
+            this.schedulerStoragePrintAdapter1.TimeInterval = printInterval;
         }
 
         private void horizontalWeek1_InitAppointmentDisplayText(object sender, DevExpress.XtraScheduler.AppointmentDisplayTextEventArgs e)
