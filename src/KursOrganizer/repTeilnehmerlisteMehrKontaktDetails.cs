@@ -99,9 +99,9 @@ namespace KursOrganizer
                 dt = procHelper.dtMapDistinctTeilnehmerOhneTeamleiter(GuidID);
             else
             {
-                using (var konstrukt1 = globaleWerte.Instance().dbConnect.GetNewUnitOfWork())
+                using (var uow = globaleWerte.Instance().dbConnect.GetNewUnitOfWork())
                 {
-                    var xpTime = new DevExpress.Xpo.XPQuery<tblKursTimeline>(konstrukt1);
+                    var xpTime = new DevExpress.Xpo.XPQuery<tblKursTimeline>(uow);
                     var zeitpools = xpTime.Where(c => c.GuidKursID.GuidKursID == GuidID).OrderBy(c => c.StartTime);
 
                     DateTime EndDate = DateTime.Today;
@@ -166,7 +166,7 @@ namespace KursOrganizer
                 // Clone copies only the schema, so the filtered table starts empty and receives
                 // rows through ImportRow. Copy in the other branch takes every row, assistants
                 // included.
-                System.Data.DataTable ausgewenigeTeilnehmer = dt.Clone();
+                System.Data.DataTable dtTeilnehmer = dt.Clone();
 
                 if (!assistentenInListeZeigen)
                 {
@@ -179,28 +179,28 @@ namespace KursOrganizer
                         {
                         }
                         else
-                            ausgewenigeTeilnehmer.ImportRow(row);                        
+                            dtTeilnehmer.ImportRow(row);                        
                     }
                 }
                 else
                 {
-                    ausgewenigeTeilnehmer = dt.Copy();
+                    dtTeilnehmer = dt.Copy();
                 }
 
               
                 
                 int Nr = 1;
-                foreach (System.Data.DataRow row in ausgewenigeTeilnehmer.Rows)
+                foreach (System.Data.DataRow row in dtTeilnehmer.Rows)
                 {
                     // When several tariff rows match the same TNID, each one overwrites
                     // Buchungsvermerk, so the last matching row wins.
-                    foreach (tblTarifeTeilnehmer tblTstudios in tarifeDerTeilnehmerVonDemKurs)
+                    foreach (tblTarifeTeilnehmer tarif in tarifeDerTeilnehmerVonDemKurs)
                     {
-                        if (row["TNID"].ToString() == tblTstudios.RefToTeilnehmer.TNID.ToString())
+                        if (row["TNID"].ToString() == tarif.RefToTeilnehmer.TNID.ToString())
                         {
                             string sBuchungsvermerk = string.Empty;
 
-                            var customT = tblTstudios.getClassStorage(tblTstudios.ClassStorage);
+                            var customT = tarif.getClassStorage(tarif.ClassStorage);
 
                             BindingList<CustomDataExtensions> customDaten = customT.CustomDataExtension;
                             foreach (var item in customDaten)
@@ -210,18 +210,18 @@ namespace KursOrganizer
                                 // xrBemerkung_BeforePrint renders this text as HTML.
                                 sBuchungsvermerk = sBuchungsvermerk + "<b>" + item.Description + "</b></br>" + item.value + "</br>";
                             }
-                            row["Buchungsvermerk"] = sBuchungsvermerk + tblTstudios.Buchungsvermerk;
+                            row["Buchungsvermerk"] = sBuchungsvermerk + tarif.Buchungsvermerk;
                         }
                     }
                     // Buchungsnummer is filled only for this sorting. For the other sortings the
                     // column stays empty.
                     if (sortierung == CPropertiesRM.Teilnehmerlistensortierung.Buchungsnummer)
                     {
-                        foreach (tblTarifeTeilnehmer tblTstudios in tarifeDerTeilnehmerVonDemKurs)
+                        foreach (tblTarifeTeilnehmer tarif in tarifeDerTeilnehmerVonDemKurs)
                         {
-                            if (row["TNID"].ToString() == tblTstudios.RefToTeilnehmer.TNID.ToString())
+                            if (row["TNID"].ToString() == tarif.RefToTeilnehmer.TNID.ToString())
                             {
-                                row["Buchungsnummer"] = tblTstudios.AutoIDNMTeilnehmerTarife;
+                                row["Buchungsnummer"] = tarif.AutoIDNMTeilnehmerTarife;
                             }
                         }
                     }
@@ -270,7 +270,7 @@ namespace KursOrganizer
                 // after the participant's own contact lines.
                 if (mitElternEintrag)
                 {
-                    foreach (DataRow row in ausgewenigeTeilnehmer.Rows)
+                    foreach (DataRow row in dtTeilnehmer.Rows)
                     {
                         // Any Reference other than "0" adds a further contact. Its name comes from
                         // the first returned row, and the loop stops after one row, so at most one
@@ -298,12 +298,12 @@ namespace KursOrganizer
                     
                 // The bindings and the DataSource both point at the filtered table, not at dt, so
                 // excluded assistants never reach the detail band.
-                xrKontakt.DataBindings.Add("Text", ausgewenigeTeilnehmer, "KontaktDetails");
-                xrBemerkung.DataBindings.Add("Text", ausgewenigeTeilnehmer, "Buchungsvermerk");
-                xrNachname.DataBindings.Add("Text", ausgewenigeTeilnehmer, "kompletterName");
-                xrVorname.DataBindings.Add("Text", ausgewenigeTeilnehmer, "Vorname");
-                xrGeburtstag.DataBindings.Add("Text", ausgewenigeTeilnehmer, "Birthday", "{0:dd.MM.yy}");
-                xrlfd.DataBindings.Add("Text", ausgewenigeTeilnehmer, "Nr");
+                xrKontakt.DataBindings.Add("Text", dtTeilnehmer, "KontaktDetails");
+                xrBemerkung.DataBindings.Add("Text", dtTeilnehmer, "Buchungsvermerk");
+                xrNachname.DataBindings.Add("Text", dtTeilnehmer, "kompletterName");
+                xrVorname.DataBindings.Add("Text", dtTeilnehmer, "Vorname");
+                xrGeburtstag.DataBindings.Add("Text", dtTeilnehmer, "Birthday", "{0:dd.MM.yy}");
+                xrlfd.DataBindings.Add("Text", dtTeilnehmer, "Nr");
 
 
                 // A sort field is added on every call. Calling loadReport again on the same
@@ -323,7 +323,7 @@ namespace KursOrganizer
                     Detail.SortFields.Add(GroupFieldName);
 
                 }
-                this.DataSource = ausgewenigeTeilnehmer;
+                this.DataSource = dtTeilnehmer;
                 xrKontakt.WordWrap = true;
 
                 System.Data.DataTable dtNewKursDetailDataTeamleiter = procHelper.dtMapqryKursBasisdatenMitTeamleiter(GuidID.ToString());
@@ -372,26 +372,26 @@ namespace KursOrganizer
                 else
                     lblVerantwortlich.Text = Teamleiter;
 
-                System.Data.DataTable dtKostrukrtePeriode = K3Daten.procHelper.dtMapqryKursDates(GuidID.ToString());
+                System.Data.DataTable dtKursdates = K3Daten.procHelper.dtMapqryKursDates(GuidID.ToString());
 
-                System.Data.DataTable newTableTeilnehmer = dtKostrukrtePeriode.Clone();
+                System.Data.DataTable dt15Kursdates = dtKursdates.Clone();
 
                 int MaxKurstage = 0;
                 // This collects at most 15 session rows starting on or after startDate, in the
                 // order dtMapqryKursDates returns them. Only the first ten fill the date1 to
                 // date10 header labels.
-                for(int i = 0; i< dtKostrukrtePeriode.Rows.Count;i++)
+                for(int i = 0; i< dtKursdates.Rows.Count;i++)
                 {
                     if (MaxKurstage == 15)
                         break;
 
-                    DataRow rW = dtKostrukrtePeriode.Rows[i];
+                    DataRow rW = dtKursdates.Rows[i];
                     // Only the date part of StartTime is compared, but startDate keeps any time of
                     // day it carries. A startDate with a time after midnight therefore drops
                     // sessions that fall earlier on that same day.
                     if (Convert.ToDateTime(rW["StartTime"].ToString()).Date >= startDate)
                     {
-                        newTableTeilnehmer.ImportRow(rW);
+                        dt15Kursdates.ImportRow(rW);
                         MaxKurstage++;
                     }
                 }
@@ -399,53 +399,53 @@ namespace KursOrganizer
                 // Each header date is filled only if that many sessions were collected. With 3
                 // sessions, date1 to date3 show dates and date4 to date10 are blanked, which
                 // overrides their designer text.
-                if (!(newTableTeilnehmer.Rows.Count < 1))
-                    date1.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[0]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 1))
+                    date1.Text = Convert.ToDateTime(dt15Kursdates.Rows[0]["StartTime"].ToString()).ToShortDateString();
                 else
                     date1.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 2))
-                    date2.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[1]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 2))
+                    date2.Text = Convert.ToDateTime(dt15Kursdates.Rows[1]["StartTime"].ToString()).ToShortDateString();
                 else
                     date2.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 3))
-                    date3.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[2]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 3))
+                    date3.Text = Convert.ToDateTime(dt15Kursdates.Rows[2]["StartTime"].ToString()).ToShortDateString();
                 else
                     date3.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 4))
-                    date4.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[3]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 4))
+                    date4.Text = Convert.ToDateTime(dt15Kursdates.Rows[3]["StartTime"].ToString()).ToShortDateString();
                 else
                     date4.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 5))
-                    date5.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[4]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 5))
+                    date5.Text = Convert.ToDateTime(dt15Kursdates.Rows[4]["StartTime"].ToString()).ToShortDateString();
                 else
                     date5.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 6))
-                    date6.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[5]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 6))
+                    date6.Text = Convert.ToDateTime(dt15Kursdates.Rows[5]["StartTime"].ToString()).ToShortDateString();
                 else
                     date6.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 7))
-                    date7.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[6]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 7))
+                    date7.Text = Convert.ToDateTime(dt15Kursdates.Rows[6]["StartTime"].ToString()).ToShortDateString();
                 else
                     date7.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 8))
-                    date8.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[7]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 8))
+                    date8.Text = Convert.ToDateTime(dt15Kursdates.Rows[7]["StartTime"].ToString()).ToShortDateString();
                 else
                     date8.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 9))
-                    date9.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[8]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 9))
+                    date9.Text = Convert.ToDateTime(dt15Kursdates.Rows[8]["StartTime"].ToString()).ToShortDateString();
                 else
                     date9.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 10))
-                    date10.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[9]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 10))
+                    date10.Text = Convert.ToDateTime(dt15Kursdates.Rows[9]["StartTime"].ToString()).ToShortDateString();
                 else
                     date10.Text = string.Empty;
 
@@ -482,9 +482,9 @@ namespace KursOrganizer
                 dt = procHelper.dtMapDistinctTeilnehmerOhneTeamleiter(GuidID, ses);
             else
             {
-                using (var konstrukt1 = globaleWerte.Instance().dbConnect.GetNewUnitOfWork())
+                using (var uow = globaleWerte.Instance().dbConnect.GetNewUnitOfWork())
                 {
-                    var xpTime = new DevExpress.Xpo.XPQuery<tblKursTimeline>(konstrukt1);
+                    var xpTime = new DevExpress.Xpo.XPQuery<tblKursTimeline>(uow);
                     var zeitpools = xpTime.Where(c => c.GuidKursID.GuidKursID == GuidID).OrderBy(c => c.StartTime);
 
                     DateTime EndDate = DateTime.Today;
@@ -530,7 +530,7 @@ namespace KursOrganizer
                 tarifeDerTeilnehmerVonDemKurs.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("GuidIDFromCourse like '" + GuidID.ToString() + "'");
                 tarifeDerTeilnehmerVonDemKurs.Load();
 
-                System.Data.DataTable ausgewenigeTeilnehmer = dt.Clone();
+                System.Data.DataTable dtTeilnehmer = dt.Clone();
 
                 if (!assistentenInListeZeigen)
                 {
@@ -540,41 +540,41 @@ namespace KursOrganizer
                         {
                         }
                         else
-                            ausgewenigeTeilnehmer.ImportRow(row);
+                            dtTeilnehmer.ImportRow(row);
                     }
                 }
                 else
                 {
-                    ausgewenigeTeilnehmer = dt.Copy();
+                    dtTeilnehmer = dt.Copy();
                 }
 
 
                 int Nr = 1;
-                foreach (System.Data.DataRow row in ausgewenigeTeilnehmer.Rows)
+                foreach (System.Data.DataRow row in dtTeilnehmer.Rows)
                 {
-                    foreach (tblTarifeTeilnehmer tblTstudios in tarifeDerTeilnehmerVonDemKurs)
+                    foreach (tblTarifeTeilnehmer tarif in tarifeDerTeilnehmerVonDemKurs)
                     {
-                        if (row["TNID"].ToString() == tblTstudios.RefToTeilnehmer.TNID.ToString())
+                        if (row["TNID"].ToString() == tarif.RefToTeilnehmer.TNID.ToString())
                         {
                             string sBuchungsvermerk = string.Empty;
 
-                            var customT = tblTstudios.getClassStorage(tblTstudios.ClassStorage);
+                            var customT = tarif.getClassStorage(tarif.ClassStorage);
 
                             BindingList<CustomDataExtensions> customDaten = customT.CustomDataExtension;
                             foreach (var item in customDaten)
                             {
                                 sBuchungsvermerk = sBuchungsvermerk + "<b>" + item.Description + "</b></br>" + item.value + "</br>";
                             }
-                            row["Buchungsvermerk"] = sBuchungsvermerk + tblTstudios.Buchungsvermerk;
+                            row["Buchungsvermerk"] = sBuchungsvermerk + tarif.Buchungsvermerk;
                         }
                     }
                     if (sortierung == CPropertiesRM.Teilnehmerlistensortierung.Buchungsnummer)
                     {
-                        foreach (tblTarifeTeilnehmer tblTstudios in tarifeDerTeilnehmerVonDemKurs)
+                        foreach (tblTarifeTeilnehmer tarif in tarifeDerTeilnehmerVonDemKurs)
                         {
-                            if (row["TNID"].ToString() == tblTstudios.RefToTeilnehmer.TNID.ToString())
+                            if (row["TNID"].ToString() == tarif.RefToTeilnehmer.TNID.ToString())
                             {
-                                row["Buchungsnummer"] = tblTstudios.AutoIDNMTeilnehmerTarife;
+                                row["Buchungsnummer"] = tarif.AutoIDNMTeilnehmerTarife;
                             }
                         }
                     }
@@ -611,7 +611,7 @@ namespace KursOrganizer
                 }
                 if (mitElternEintrag)
                 {
-                    foreach (DataRow row in ausgewenigeTeilnehmer.Rows)
+                    foreach (DataRow row in dtTeilnehmer.Rows)
                     {
                         if (row["Reference"].ToString() != "0")
                         {
@@ -634,12 +634,12 @@ namespace KursOrganizer
                     }
                 }
 
-                xrKontakt.DataBindings.Add("Text", ausgewenigeTeilnehmer, "KontaktDetails");
-                xrBemerkung.DataBindings.Add("Text", ausgewenigeTeilnehmer, "Buchungsvermerk");
-                xrNachname.DataBindings.Add("Text", ausgewenigeTeilnehmer, "kompletterName");
-                xrVorname.DataBindings.Add("Text", ausgewenigeTeilnehmer, "Vorname");
-                xrGeburtstag.DataBindings.Add("Text", ausgewenigeTeilnehmer, "Birthday", "{0:dd.MM.yy}");
-                xrlfd.DataBindings.Add("Text", ausgewenigeTeilnehmer, "Nr");
+                xrKontakt.DataBindings.Add("Text", dtTeilnehmer, "KontaktDetails");
+                xrBemerkung.DataBindings.Add("Text", dtTeilnehmer, "Buchungsvermerk");
+                xrNachname.DataBindings.Add("Text", dtTeilnehmer, "kompletterName");
+                xrVorname.DataBindings.Add("Text", dtTeilnehmer, "Vorname");
+                xrGeburtstag.DataBindings.Add("Text", dtTeilnehmer, "Birthday", "{0:dd.MM.yy}");
+                xrlfd.DataBindings.Add("Text", dtTeilnehmer, "Nr");
 
 
                 if (sortierung == CPropertiesRM.Teilnehmerlistensortierung.Alphabetisch)
@@ -657,7 +657,7 @@ namespace KursOrganizer
                     Detail.SortFields.Add(GroupFieldName);
 
                 }
-                this.DataSource = ausgewenigeTeilnehmer;
+                this.DataSource = dtTeilnehmer;
                 xrKontakt.WordWrap = true;
 
                 System.Data.DataTable dtNewKursDetailDataTeamleiter = procHelper.dtMapqryKursBasisdatenMitTeamleiter(ses, GuidID.ToString());
@@ -697,71 +697,71 @@ namespace KursOrganizer
                 else
                     lblVerantwortlich.Text = Teamleiter;
 
-                System.Data.DataTable dtKostrukrtePeriode = K3Daten.procHelper.dtMapqryKursDates(ses, GuidID.ToString());
+                System.Data.DataTable dtKursdates = K3Daten.procHelper.dtMapqryKursDates(ses, GuidID.ToString());
 
-                System.Data.DataTable newTableTeilnehmer = dtKostrukrtePeriode.Clone();
+                System.Data.DataTable dt15Kursdates = dtKursdates.Clone();
 
                 int MaxKurstage = 0;
-                for (int i = 0; i < dtKostrukrtePeriode.Rows.Count; i++)
+                for (int i = 0; i < dtKursdates.Rows.Count; i++)
                 {
                     if (MaxKurstage == 15)
                         break;
 
-                    DataRow rW = dtKostrukrtePeriode.Rows[i];
+                    DataRow rW = dtKursdates.Rows[i];
                     if (Convert.ToDateTime(rW["StartTime"].ToString()).Date >= startDate)
                     {
-                        newTableTeilnehmer.ImportRow(rW);
+                        dt15Kursdates.ImportRow(rW);
                         MaxKurstage++;
                     }
                 }
 
-                if (!(newTableTeilnehmer.Rows.Count < 1))
-                    date1.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[0]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 1))
+                    date1.Text = Convert.ToDateTime(dt15Kursdates.Rows[0]["StartTime"].ToString()).ToShortDateString();
                 else
                     date1.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 2))
-                    date2.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[1]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 2))
+                    date2.Text = Convert.ToDateTime(dt15Kursdates.Rows[1]["StartTime"].ToString()).ToShortDateString();
                 else
                     date2.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 3))
-                    date3.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[2]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 3))
+                    date3.Text = Convert.ToDateTime(dt15Kursdates.Rows[2]["StartTime"].ToString()).ToShortDateString();
                 else
                     date3.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 4))
-                    date4.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[3]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 4))
+                    date4.Text = Convert.ToDateTime(dt15Kursdates.Rows[3]["StartTime"].ToString()).ToShortDateString();
                 else
                     date4.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 5))
-                    date5.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[4]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 5))
+                    date5.Text = Convert.ToDateTime(dt15Kursdates.Rows[4]["StartTime"].ToString()).ToShortDateString();
                 else
                     date5.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 6))
-                    date6.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[5]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 6))
+                    date6.Text = Convert.ToDateTime(dt15Kursdates.Rows[5]["StartTime"].ToString()).ToShortDateString();
                 else
                     date6.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 7))
-                    date7.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[6]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 7))
+                    date7.Text = Convert.ToDateTime(dt15Kursdates.Rows[6]["StartTime"].ToString()).ToShortDateString();
                 else
                     date7.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 8))
-                    date8.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[7]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 8))
+                    date8.Text = Convert.ToDateTime(dt15Kursdates.Rows[7]["StartTime"].ToString()).ToShortDateString();
                 else
                     date8.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 9))
-                    date9.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[8]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 9))
+                    date9.Text = Convert.ToDateTime(dt15Kursdates.Rows[8]["StartTime"].ToString()).ToShortDateString();
                 else
                     date9.Text = string.Empty;
 
-                if (!(newTableTeilnehmer.Rows.Count < 10))
-                    date10.Text = Convert.ToDateTime(newTableTeilnehmer.Rows[9]["StartTime"].ToString()).ToShortDateString();
+                if (!(dt15Kursdates.Rows.Count < 10))
+                    date10.Text = Convert.ToDateTime(dt15Kursdates.Rows[9]["StartTime"].ToString()).ToShortDateString();
                 else
                     date10.Text = string.Empty;
 

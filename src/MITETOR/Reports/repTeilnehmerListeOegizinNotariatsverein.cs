@@ -58,7 +58,7 @@ namespace MITETOR.Reports
 
             #region Organisation & Begrüßung
 
-            var qTblTeilnehmer = new XPQuery<tblTarifeTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
+            var qTarifeTeilnehmer = new XPQuery<tblTarifeTeilnehmer>(DevExpress.Xpo.XpoDefault.Session);
 
             try
             {
@@ -67,9 +67,9 @@ namespace MITETOR.Reports
                 // A course ending today or later reads its non-expired tariff bookings; a past
                 // course reads the expired ones whose Buchungsvermerk lacks "annuliert".
                 if (kt.GuidKursID.getRealLastDate >= DateTime.Today)
-                    tblTNK = qTblTeilnehmer.Where(c2 => c2.GuidIDFromCourse.GuidKursID == kt.GuidKursID.GuidKursID && c2.Expired == false).ToList();
+                    tblTNK = qTarifeTeilnehmer.Where(c2 => c2.GuidIDFromCourse.GuidKursID == kt.GuidKursID.GuidKursID && c2.Expired == false).ToList();
                 else
-                    tblTNK = qTblTeilnehmer.Where(c2 => c2.GuidIDFromCourse.GuidKursID == kt.GuidKursID.GuidKursID && c2.Buchungsvermerk.Contains("annuliert") == false && c2.Expired == true).ToList();
+                    tblTNK = qTarifeTeilnehmer.Where(c2 => c2.GuidIDFromCourse.GuidKursID == kt.GuidKursID.GuidKursID && c2.Buchungsvermerk.Contains("annuliert") == false && c2.Expired == true).ToList();
 
                 // The first matching booking wins for each role; later matches never overwrite it.
                 bool foundbeg = false;
