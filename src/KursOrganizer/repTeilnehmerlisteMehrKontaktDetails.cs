@@ -785,11 +785,10 @@ namespace KursOrganizer
             if (TagString == "bemerkung")
             {                
                 TableCell.Controls.Clear();
-                XRControlCollection TableControl = TableCell.Controls;
                 XRRichText htmlText = new XRRichText() { Html = TextString};
                 htmlText.Borders = DevExpress.XtraPrinting.BorderSide.None;
                 htmlText.WidthF = TableCell.WidthF;
-                TableControl.Add(htmlText);                
+                TableCell.Controls.Add(htmlText);                
             }         
         }
     }
